@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using ikvm.@internal;
 using IKVM.Attributes;
 using org.osgi.framework;
 using Object = System.Object;

@@ -5,13 +5,6 @@ using java_cup.runtime;
 
 namespace org.eclipse.php.@internal.core.ast.scanner.php4 {
 	internal sealed partial class ParserActionRouter : java.lang.Object {
-		/// <summary>
-		/// The parser passed to the constructor is kept apart from the lr_parser each action call
-		/// receives.
-		/// </summary>
-		[Modifiers(Modifiers.Private | Modifiers.Final)]
-		private PhpAstParser parser;
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 167, 222, 104, 103 })]
 		internal ParserActionRouter(PhpAstParser parser) {

@@ -2,8 +2,6 @@ using IKVM.Attributes;
 
 using global::System;
 
-using global::ikvm.@internal;
-
 namespace org.eclipse.php.@internal.core.ast.scanner.php4
 {
 	[SourceFile("PhpAstParser.java")]

@@ -6,9 +6,6 @@ namespace org.eclipse.php.@internal.core.ast.scanner.php5
 
     internal sealed partial class ParserActionDispatcher : java.lang.Object
     {
-        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-        private PhpAstParser parser;
-
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
         {

@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using IKVM.Runtime;
-using java.io;
 using java.lang;
 using java.util;
-using org.eclipse.php.@internal.core.ast.nodes;
-using org.eclipse.php.@internal.core.ast.reconciler;
 using org.eclipse.php.@internal.core.ast.scanner;
 using Console = System.Console;
 

@@ -1,0 +1,8 @@
+// Stand-in for the CUP-generated PHP 5.4 parser, which is not part of this source; the holder
+// only names it.
+namespace org.eclipse.php.@internal.core.ast.scanner.php54
+{
+	public class PhpAstParser : java.lang.Object
+	{
+	}
+}
