@@ -18,23 +18,23 @@ namespace org.eclipse.php.@internal.core.ast.scanner.php4 {
 	}
 
 	internal sealed partial class ParserActionRouter {
-		private Symbol @__n1c294ec9b443d7139bee8783(int rule, lr_parser parser, Stack stack, int number) {
-			return reduce(rule, 0, 99, stack, number);
+		private Symbol @__n1c294ec9b443d7139bee8783(int rule, lr_parser cupParser, Stack stack, int top) {
+			return reduce(rule, 0, 99, stack, top);
 		}
 
-		private Symbol @__n90002c798d26c79cbe8eba72(int rule, lr_parser parser, Stack stack, int number) {
-			return reduce(rule, 100, 199, stack, number);
+		private Symbol @__n90002c798d26c79cbe8eba72(int rule, lr_parser cupParser, Stack stack, int top) {
+			return reduce(rule, 100, 199, stack, top);
 		}
 
-		private Symbol @__n657c37ece314ca33142186f2(int rule, lr_parser parser, Stack stack, int number) {
-			return reduce(rule, 200, int.MaxValue, stack, number);
+		private Symbol @__n657c37ece314ca33142186f2(int rule, lr_parser cupParser, Stack stack, int top) {
+			return reduce(rule, 200, int.MaxValue, stack, top);
 		}
 
-		private static Symbol reduce(int rule, int first, int last, Stack stack, int number) {
+		private static Symbol reduce(int rule, int first, int last, Stack stack, int top) {
 			if (rule < first || rule > last) {
 				throw new System.Exception("Invalid action number " + rule + " found in internal parse table");
 			}
-			Symbol symbol = (Symbol)stack.elementAt(number);
+			Symbol symbol = (Symbol)stack.elementAt(top);
 			return new Symbol(rule, symbol.left, symbol.right, symbol.value);
 		}
 	}
